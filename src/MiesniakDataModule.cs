@@ -1,0 +1,8 @@
+namespace Lormebex.Ginekologia {
+	public class MiesniakDataModule : CialkoDataModule {
+
+		public MiesniakDataModule() {
+			name = "Miesniak";
+		}
+	}
+}

@@ -1,0 +1,4 @@
+namespace Lormebex.Ginekologia {
+	public class Page1 : System.Windows.Forms.UserControl {
+	}
+}

@@ -1,0 +1,4 @@
+namespace Lormebex.Ginekologia {
+	public class Page6 : System.Windows.Forms.UserControl {
+	}
+}

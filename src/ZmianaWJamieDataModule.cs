@@ -1,0 +1,8 @@
+namespace Lormebex.Ginekologia {
+	public class ZmianaWJamieDataModule : CialkoDataModule {
+
+		public ZmianaWJamieDataModule() {
+			name = "ZmianaWJamie";
+		}
+	}
+}
