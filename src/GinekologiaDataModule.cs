@@ -94,32 +94,30 @@ namespace Lormebex.Ginekologia {
 					render = FillList(render, "Mięśniaki:", GetDataList(MIESNIAK_KEY));
 				DataList szyjki = GetDataList(SZYJKI_MACICY);
 				for (int i = 1; i <= szyjki.Count; i++) {
-					render.Font(Render.DefaultUnderlineFont);
-					render.Write(szyjki.Count == 1 ? "Szyjka_macicy:" : "Szyjka_macicy_" + i + ":");
-					render.Font(Render.DefaultFont);
+					WriteHeading(render, szyjki.Count == 1 ? "Szyjka_macicy:" : "Szyjka_macicy_" + i + ":");
 					render.NewLine();
 					render = szyjki[i].FillRender(render);
 				}
 				if (GetBool(ZMIANY_W_JAMIE_OB_KEY))
 					render = FillList(render, "Zmiana_w_jamie_macicy:", GetDataList(ZMIANY_W_JAMIE_KEY));
 			}
-			render.Font(Render.DefaultUnderlineFont);
-			render.Write("Jajnik_prawy:");
-			render.Font(Render.DefaultFont);
+			WriteHeading(render, "Jajnik_prawy:");
 			render = ((AbstractDataModule) this[JAJNIK_PRAWY_KEY]).FillRender(render);
-			render.Font(Render.DefaultUnderlineFont);
-			render.Write("Jajnik_lewy:");
-			render.Font(Render.DefaultFont);
+			WriteHeading(render, "Jajnik_lewy:");
 			return ((AbstractDataModule) this[JAJNIK_LEWY_KEY]).FillRender(render);
+		}
+
+		private static void WriteHeading(Render render, String heading) {
+			render.Font(Render.DefaultUnderlineFont);
+			render.Write(heading);
+			render.Font(Render.DefaultFont);
 		}
 
 		/// <summary>
 		/// Writes the underlined heading, then each item numbered from 1 on its own line.
 		/// </summary>
 		public static Render FillList(Render render, String heading, DataList list) {
-			render.Font(Render.DefaultUnderlineFont);
-			render.Write(heading);
-			render.Font(Render.DefaultFont);
+			WriteHeading(render, heading);
 			render.NewLine();
 			for (int i = 1; i <= list.Count; i++) {
 				render.Write(i.ToString() + ".");
