@@ -77,7 +77,7 @@ namespace Lormebex.Ginekologia {
 			AbstractDataModule first = ((DataList)data[GinekologiaDataModule.SZYJKI_MACICY])[1];
 			Page3.Szyjka.ZmianaSelector.Connect(Page3.Szyjka.ZmianaSzyjki, typeof(ZmianaSzyjkiDataModule), first, (DataList) first[SzyjkaDataModule.ZMIANA_SZYJKI_KEY]);
 			Page3.Szyjka.data = data;
-			Page9.ZmianWJamieSelector.Connect(Page9.ZmianaWJamie, typeof(ZmianaWJamieDataModule), data, (DataList) data[GinekologiaDataModule.ZMIANY_W_JAMIE_KEY]);
+			Page9.ZmianaWJamieSelector.Connect(Page9.ZmianaWJamie, typeof(ZmianaWJamieDataModule), data, (DataList) data[GinekologiaDataModule.ZMIANY_W_JAMIE_KEY]);
 			Page2.MiesniakSelector.Connect(Page2.Miesniak, typeof(MiesniakDataModule), data, (DataList) data[GinekologiaDataModule.MIESNIAK_KEY]);
 			Page4.JajnikPrawy.ConnectData((AbstractDataModule) data[GinekologiaDataModule.JAJNIK_PRAWY_KEY]);
 			Page5.JajnikLewy.ConnectData((AbstractDataModule) data[GinekologiaDataModule.JAJNIK_LEWY_KEY]);

@@ -53,7 +53,7 @@ namespace Lormebex.Ginekologia {
 			if (control is Page9) {
 				Page9 page = (Page9) control;
 				this[ZMIANY_W_JAMIE_OB_KEY] = page.ZmianaWJamieCheck.Checked;
-				GetChildData(ZMIANY_W_JAMIE_KEY, page.ZmianaWJamie, page.ZmianWJamieSelector);
+				GetChildData(ZMIANY_W_JAMIE_KEY, page.ZmianaWJamie, page.ZmianaWJamieSelector);
 			}
 			if (control is Page4 || control is Page7)
 				((AbstractDataModule) this[JAJNIK_PRAWY_KEY]).GetData(control);
@@ -77,7 +77,7 @@ namespace Lormebex.Ginekologia {
 			if (control is Page9) {
 				Page9 page = (Page9) control;
 				page.ZmianaWJamieCheck.Checked = GetBool(ZMIANY_W_JAMIE_OB_KEY);
-				SetChildData(ZMIANY_W_JAMIE_KEY, page.ZmianaWJamie, page.ZmianWJamieSelector);
+				SetChildData(ZMIANY_W_JAMIE_KEY, page.ZmianaWJamie, page.ZmianaWJamieSelector);
 			}
 			if (control is Page4 || control is Page7)
 				((AbstractDataModule) this[JAJNIK_PRAWY_KEY]).SetData(control);
