@@ -36,7 +36,7 @@ namespace Lormebex.Ginekologia {
 			PageSuma = new Lormebex.Common.PageSuma();
 		
 			Page4.checkBoxWidacPR.CheckedChanged += new EventHandler(checkBoxWidacPR_CheckedChanged);
-			Page5.checkBoxLWUW.CheckedChanged += new EventHandler(checkBoxLWUW_CheckedChanged);
+			Page5.checkBoxWidacLW.CheckedChanged += new EventHandler(checkBoxWidacLW_CheckedChanged);
 			Page2.PodwojnaRadio.CheckedChanged += new EventHandler(PodwojnaRadio_CheckedChanged);
 		}
 
@@ -115,8 +115,8 @@ namespace Lormebex.Ginekologia {
 		/// <summary>
 		/// This is the left-ovary counterpart, covering Page5 and its continuation on Page8.
 		/// </summary>
-		private void checkBoxLWUW_CheckedChanged(object sender, EventArgs e) {
-			bool check = Page5.checkBoxLWUW.Checked;
+		private void checkBoxWidacLW_CheckedChanged(object sender, EventArgs e) {
+			bool check = Page5.checkBoxWidacLW.Checked;
 			Page5.JajnikLewyGroup.Enabled = check;
 			Page8.JajniLewyCheck.Enabled = check;
 			Page8.JajnikLewyInne.Enabled = check;

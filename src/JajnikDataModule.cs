@@ -33,7 +33,7 @@ namespace Lormebex.Ginekologia {
 				GetData(((Page4) control).JajnikPrawy);
 			}
 			if (control is Page5) {
-				this[WIDOCZNY_KEY] = ((Page5) control).checkBoxLWUW.Checked;
+				this[WIDOCZNY_KEY] = ((Page5) control).checkBoxWidacLW.Checked;
 				GetData(((Page5) control).JajnikLewy);
 			}
 			if (control is Page7) {
@@ -57,7 +57,7 @@ namespace Lormebex.Ginekologia {
 				SetData(((Page4) control).JajnikPrawy);
 			}
 			if (control is Page5) {
-				((Page5) control).checkBoxLWUW.Checked = GetBool(WIDOCZNY_KEY);
+				((Page5) control).checkBoxWidacLW.Checked = GetBool(WIDOCZNY_KEY);
 				SetData(((Page5) control).JajnikLewy);
 			}
 			if (control is Page7) {

@@ -48,10 +48,10 @@ public class GinekologiaTests {
 		con.Page3.Szyjka.Objetosc.Text = "12";
 		con.Page3.Szyjka.ZmianaSzyjki.CialkoY.Text = "3";
 		con.Page7.JajnikPrawyInne.Text = "torbiel";
-		con.Page5.checkBoxLWUW.Checked = false;
+		con.Page5.checkBoxWidacLW.Checked = false;
 		module.GetData();
 		Start(module.Data);
-		Assert.Equal("12.5 8 28 12 3 torbiel False", String.Join(" ", con.Page2.Miesniak.CialkoX.Text, con.Page2.Miesniak.CialkoY.Text, con.Page3.Szyjka.WymY.Text, con.Page3.Szyjka.Objetosc.Text, con.Page3.Szyjka.ZmianaSzyjki.CialkoY.Text, con.Page7.JajnikPrawyInne.Text, con.Page5.checkBoxLWUW.Checked));
+		Assert.Equal("12.5 8 28 12 3 torbiel False", String.Join(" ", con.Page2.Miesniak.CialkoX.Text, con.Page2.Miesniak.CialkoY.Text, con.Page3.Szyjka.WymY.Text, con.Page3.Szyjka.Objetosc.Text, con.Page3.Szyjka.ZmianaSzyjki.CialkoY.Text, con.Page7.JajnikPrawyInne.Text, con.Page5.checkBoxWidacLW.Checked));
 	}
 
 	[Fact]
@@ -115,12 +115,12 @@ public class GinekologiaTests {
 	[Fact]
 	public void HiddenOvaries() {
 		con.Page4.checkBoxWidacPR.Checked = false;
-		con.Page5.checkBoxLWUW.Checked = false;
+		con.Page5.checkBoxWidacLW.Checked = false;
 		Control[] controls = new Control[] { con.Page4.JajnikPrawyGroup, con.Page7.JajniPrawyCheck, con.Page7.JajnikPrawyInne, con.Page5.JajnikLewyGroup, con.Page8.JajniLewyCheck, con.Page8.JajnikLewyInne };
 		Assert.All(controls, c => Assert.False(c.Enabled));
 		Assert.EndsWith("Jajnik_prawy: niewidoczny\nJajnik_lewy: niewidoczny\n", Report());
 		con.Page4.checkBoxWidacPR.Checked = true;
-		con.Page5.checkBoxLWUW.Checked = true;
+		con.Page5.checkBoxWidacLW.Checked = true;
 		Assert.All(controls, c => Assert.True(c.Enabled));
 	}
 
