@@ -108,7 +108,7 @@ namespace Lormebex.Ginekologia {
 		private void checkBoxWidacPR_CheckedChanged(object sender, EventArgs e) {
 			bool check = Page4.checkBoxWidacPR.Checked;
 			Page4.JajnikPrawyGroup.Enabled = check;
-			Page7.JajniPrawyCheck.Enabled = check;
+			Page7.JajnikPrawyInneCheck.Enabled = check;
 			Page7.JajnikPrawyInne.Enabled = check;
 		}
 
@@ -118,7 +118,7 @@ namespace Lormebex.Ginekologia {
 		private void checkBoxWidacLW_CheckedChanged(object sender, EventArgs e) {
 			bool check = Page5.checkBoxWidacLW.Checked;
 			Page5.JajnikLewyGroup.Enabled = check;
-			Page8.JajniLewyCheck.Enabled = check;
+			Page8.JajnikLewyInneCheck.Enabled = check;
 			Page8.JajnikLewyInne.Enabled = check;
 		}
 

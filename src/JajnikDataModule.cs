@@ -37,11 +37,11 @@ namespace Lormebex.Ginekologia {
 				GetData(((Page5) control).JajnikLewy);
 			}
 			if (control is Page7) {
-				this[INNE_OB_KEY] = ((Page7) control).JajniPrawyCheck.Checked;
+				this[INNE_OB_KEY] = ((Page7) control).JajnikPrawyInneCheck.Checked;
 				this[INNE_KEY] = ((Page7) control).JajnikPrawyInne.Text;
 			}
 			if (control is Page8) {
-				this[INNE_OB_KEY] = ((Page8) control).JajniLewyCheck.Checked;
+				this[INNE_OB_KEY] = ((Page8) control).JajnikLewyInneCheck.Checked;
 				this[INNE_KEY] = ((Page8) control).JajnikLewyInne.Text;
 			}
 			if (control is Jajnik) {
@@ -61,11 +61,11 @@ namespace Lormebex.Ginekologia {
 				SetData(((Page5) control).JajnikLewy);
 			}
 			if (control is Page7) {
-				((Page7) control).JajniPrawyCheck.Checked = GetBool(INNE_OB_KEY);
+				((Page7) control).JajnikPrawyInneCheck.Checked = GetBool(INNE_OB_KEY);
 				((Page7) control).JajnikPrawyInne.Text = GetString(INNE_KEY);
 			}
 			if (control is Page8) {
-				((Page8) control).JajniLewyCheck.Checked = GetBool(INNE_OB_KEY);
+				((Page8) control).JajnikLewyInneCheck.Checked = GetBool(INNE_OB_KEY);
 				((Page8) control).JajnikLewyInne.Text = GetString(INNE_KEY);
 			}
 			if (control is Jajnik) {

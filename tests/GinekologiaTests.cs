@@ -116,7 +116,7 @@ public class GinekologiaTests {
 	public void HiddenOvaries() {
 		con.Page4.checkBoxWidacPR.Checked = false;
 		con.Page5.checkBoxWidacLW.Checked = false;
-		Control[] controls = new Control[] { con.Page4.JajnikPrawyGroup, con.Page7.JajniPrawyCheck, con.Page7.JajnikPrawyInne, con.Page5.JajnikLewyGroup, con.Page8.JajniLewyCheck, con.Page8.JajnikLewyInne };
+		Control[] controls = new Control[] { con.Page4.JajnikPrawyGroup, con.Page7.JajnikPrawyInneCheck, con.Page7.JajnikPrawyInne, con.Page5.JajnikLewyGroup, con.Page8.JajnikLewyInneCheck, con.Page8.JajnikLewyInne };
 		Assert.All(controls, c => Assert.False(c.Enabled));
 		Assert.EndsWith("Jajnik_prawy: niewidoczny\nJajnik_lewy: niewidoczny\n", Report());
 		con.Page4.checkBoxWidacPR.Checked = true;
