@@ -17,7 +17,7 @@ namespace Lormebex.Ginekologia {
 		public Cialko ZmianaSzyjki;
 		public CheckBox PolipCheck;
 		public NumericTextBox PolipWymX;
-		public NumericTextBox polipWymY;
+		public NumericTextBox PolipWymY;
 		public CheckBox ObecnySluzCheck;
 
 		public Szyjka() {
@@ -28,8 +28,8 @@ namespace Lormebex.Ginekologia {
 			WymY = new NumericTextBox();
 			WymZ = new NumericTextBox();
 			PolipWymX = new NumericTextBox();
-			polipWymY = new NumericTextBox();
-			NumericTextBox[] boxes = new NumericTextBox[] { WymX, WymY, WymZ, PolipWymX, polipWymY };
+			PolipWymY = new NumericTextBox();
+			NumericTextBox[] boxes = new NumericTextBox[] { WymX, WymY, WymZ, PolipWymX, PolipWymY };
 			for (int i = 0; i < boxes.Length; i++) {
 				Label label = new Label();
 				label.Bounds = new Rectangle(i % 3 * 120, i < 3 ? 27 : 151, 52, 20);

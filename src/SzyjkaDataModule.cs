@@ -58,7 +58,7 @@ namespace Lormebex.Ginekologia {
 				this[SLUZ_OB_KEY] = szyj.ObecnySluzCheck.Checked;
 				this[POLIP_OB_KEY] = szyj.PolipCheck.Checked;
 				this[POLIP_X_KEY] = szyj.PolipWymX.DoubleValue;
-				this[POLIP_Y_KEY] = szyj.polipWymY.DoubleValue;
+				this[POLIP_Y_KEY] = szyj.PolipWymY.DoubleValue;
 				this[LICZNE_KEY] = szyj.LiczneCheck.Checked;
 			}
 		}
@@ -76,7 +76,7 @@ namespace Lormebex.Ginekologia {
 				szyj.ObecnySluzCheck.Checked = GetBool(SLUZ_OB_KEY);
 				szyj.PolipCheck.Checked = GetBool(POLIP_OB_KEY);
 				SetNumeric(POLIP_X_KEY, szyj.PolipWymX);
-				SetNumeric(POLIP_Y_KEY, szyj.polipWymY);
+				SetNumeric(POLIP_Y_KEY, szyj.PolipWymY);
 				szyj.LiczneCheck.Checked = GetBool(LICZNE_KEY);
 			}
 		}

@@ -70,7 +70,7 @@ public class GinekologiaTests {
 		szyjka.ZmianaCheck.Checked = false;
 		szyjka.PolipCheck.Checked = true;
 		szyjka.PolipWymX.Text = "7";
-		szyjka.polipWymY.Text = "4";
+		szyjka.PolipWymY.Text = "4";
 		szyjka.ObecnySluzCheck.Checked = true;
 		string report = Report();
 		Assert.Contains("\n\n\nZmiana_hiperechogeniczna_w_kanale_-_polip_szyjkowy: wymiary: 7 mm x 4 mm, obecny śluz szyjkowy w kanale\n", report);
